@@ -63,11 +63,11 @@ namespace THP102
     //Func_Return End
     //===
 
+    /// <summary>
+    /// Each resistance type comes in 2, 3 and 4 wire variants in that order.
+    /// </summary>
     public enum Sensor_Types
     {
-       /// <summary>
-       /// Each resistance type comes in 2, 3 and 4 wire variants in that order.
-       /// </summary>
        NONE,
        PT100_2W,
        PT100_3W,
